@@ -12,21 +12,11 @@ namespace ThermoTab.Core.Shared {
     using Microsoft.AspNetCore.Components;
     using Microsoft.AspNetCore.Components.Rendering;
     using Microsoft.AspNetCore.Components.Routing;
-    using Microsoft.AspNetCore.Components.Layouts;
-    using Microsoft.AspNetCore.Components.Lifetime;
-    using Microsoft.AspNetCore.Components.Services;
     using Microsoft.JSInterop;
     using Microsoft.Extensions.Configuration;
     using System.Net.Http;
     using ThermoTab.Core;
     using ThermoTab.Core.Service;
-    using ThermoTab.Core.Entity;
-    using ThermoTab.Core.Model;
-    using ThermoTab.Core.Service.Configuration;
-    using ThermoTab.Core.Service.Data;
-    using ThermoTab.Core.Service.Data.Api;
-    using ThermoTab.Core.Service.Data.Dto;
-    using ThermoTab.Core.Service.Data.View;
     /// <summary>
     /// Derives from LayoutComponentBase, so it can serve as a layout, but it never renders Body;
     /// any page placed inside it is not shown.
@@ -60,21 +50,11 @@ namespace ThermoTab.Core.Components {
     using Microsoft.AspNetCore.Components;
     using Microsoft.AspNetCore.Components.Rendering;
     using Microsoft.AspNetCore.Components.Routing;
-    using Microsoft.AspNetCore.Components.Layouts;
-    using Microsoft.AspNetCore.Components.Lifetime;
-    using Microsoft.AspNetCore.Components.Services;
     using Microsoft.JSInterop;
     using Microsoft.Extensions.Configuration;
     using System.Net.Http;
     using ThermoTab.Core;
     using ThermoTab.Core.Service;
-    using ThermoTab.Core.Entity;
-    using ThermoTab.Core.Model;
-    using ThermoTab.Core.Service.Configuration;
-    using ThermoTab.Core.Service.Data;
-    using ThermoTab.Core.Service.Data.Api;
-    using ThermoTab.Core.Service.Data.Dto;
-    using ThermoTab.Core.Service.Data.View;
     using ThermoTab.Core.Shared;
     /// <summary>
     /// Renders either the configured footer or the built-in contact and keyword block, never both.
