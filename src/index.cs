@@ -111,13 +111,15 @@ namespace ThermoTab.Core.Components {
         }
     }
     /// <summary>
-    /// Renders the same static header on every pass and holds no state.
+    /// Renders either the configured header or the built-in header, never both.
     /// </summary>
     public class TabHeader : ComponentBase {
         protected override void BuildRenderTree(RenderTreeBuilder __builder) {
-            // The result of this check is thrown away, so PageHeader has no effect on the output.
-            // The built-in header is always rendered.
-            string.IsNullOrEmpty(TabUtility.PageHeader);
+            // As in TabFooter, a configured header replaces the built-in one as raw HTML.
+            if (!string.IsNullOrEmpty(TabUtility.PageHeader)) {
+                __builder.AddContent(2, new MarkupString(TabUtility.PageHeader));
+                return;
+            }
             __builder.AddMarkupContent(0, "\r\n");
             // The data-height attributes and the inline top style are read by the page's
             // stylesheet and scripts to size and place the fixed header. Keep them unchanged if

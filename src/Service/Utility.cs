@@ -287,14 +287,12 @@ namespace ThermoTab.Core.Service
             return (temp * 1.8) + 32;
         }
         /// <summary>
-        /// This returns the reciprocal of the Fahrenheit value, so 20 °C gives 1/68 ≈ 0.0147. At C
-        /// = -160/9 the Fahrenheit value is 0, and the double division returns infinity without
-        /// throwing.
+        /// The same conversion as Cel_to_Far, so 20 °C gives 68 °F.
         /// </summary>
         public double inCel_to_Far(double temp)
         {
             double result = ((temp * 1.8) + 32);
-            return 1/result;
+            return result;
         }
     }
 }
