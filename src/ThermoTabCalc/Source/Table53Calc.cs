@@ -7,17 +7,17 @@ namespace ThermoTabCalc.Source
     {
         public static double Table53A(double temp, double value)
         {
-            return VolumeCorrection.MetricBaseDensity(Commodity.CrudeOil, value, VolumeCorrection.Cel_to_Far(temp), 59);
+            return VolumeCorrection.MetricBaseDensity(Commodity.CrudeOil, value, temp, 15);
         }
 
         public static double Table53B(double temp, double value)
         {
-            return VolumeCorrection.MetricBaseDensity(Commodity.RefinedProducts, value, VolumeCorrection.Cel_to_Far(temp), 59);
+            return VolumeCorrection.MetricBaseDensity(Commodity.RefinedProducts, value, temp, 15);
         }
 
         public static double Table53D(double temp, double value)
         {
-            return VolumeCorrection.MetricBaseDensity(Commodity.LubricatingOil, value, VolumeCorrection.Cel_to_Far(temp), 59);
+            return VolumeCorrection.MetricBaseDensity(Commodity.LubricatingOil, value, temp, 15);
         }
     }
 }

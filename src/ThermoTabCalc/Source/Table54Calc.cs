@@ -7,22 +7,22 @@ namespace ThermoTabCalc.Source
     {
         public static double Table54A(double temp, double value)
         {
-            return VolumeCorrection.MetricCtl(Commodity.CrudeOil, value, VolumeCorrection.Cel_to_Far(temp), 59);
+            return VolumeCorrection.MetricCtl(Commodity.CrudeOil, value, temp, 15);
         }
 
         public static double Table54B(double temp, double value)
         {
-            return VolumeCorrection.MetricCtl(Commodity.RefinedProducts, value, VolumeCorrection.Cel_to_Far(temp), 59);
+            return VolumeCorrection.MetricCtl(Commodity.RefinedProducts, value, temp, 15);
         }
 
         public static double Table54C(double temp, double value)
         {
-            return VolumeCorrection.MetricCtlAlpha(value, VolumeCorrection.Cel_to_Far(temp), 59);
+            return VolumeCorrection.MetricCtlAlpha(value, temp, 15);
         }
 
         public static double Table54D(double temp, double value)
         {
-            return VolumeCorrection.MetricCtl(Commodity.LubricatingOil, value, VolumeCorrection.Cel_to_Far(temp), 59);
+            return VolumeCorrection.MetricCtl(Commodity.LubricatingOil, value, temp, 15);
         }
     }
 }

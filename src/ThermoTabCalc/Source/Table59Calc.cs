@@ -7,17 +7,17 @@ namespace ThermoTabCalc.Source
     {
         public static double Table59A(double temp, double value)
         {
-            return VolumeCorrection.MetricBaseDensity(Commodity.CrudeOil, value, VolumeCorrection.Cel_to_Far(temp), 68);
+            return VolumeCorrection.MetricBaseDensity(Commodity.CrudeOil, value, temp, 20);
         }
 
         public static double Table59B(double temp, double value)
         {
-            return VolumeCorrection.MetricBaseDensity(Commodity.RefinedProducts, value, VolumeCorrection.Cel_to_Far(temp), 68);
+            return VolumeCorrection.MetricBaseDensity(Commodity.RefinedProducts, value, temp, 20);
         }
 
         public static double Table59D(double temp, double value)
         {
-            return VolumeCorrection.MetricBaseDensity(Commodity.LubricatingOil, value, VolumeCorrection.Cel_to_Far(temp), 68);
+            return VolumeCorrection.MetricBaseDensity(Commodity.LubricatingOil, value, temp, 20);
         }
     }
 }

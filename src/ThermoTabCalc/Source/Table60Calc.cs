@@ -7,22 +7,22 @@ namespace ThermoTabCalc.Source
     {
         public static double Table60A(double temp, double value)
         {
-            return VolumeCorrection.MetricCtl(Commodity.CrudeOil, value, VolumeCorrection.Cel_to_Far(temp), 68);
+            return VolumeCorrection.MetricCtl(Commodity.CrudeOil, value, temp, 20);
         }
 
         public static double Table60B(double temp, double value)
         {
-            return VolumeCorrection.MetricCtl(Commodity.RefinedProducts, value, VolumeCorrection.Cel_to_Far(temp), 68);
+            return VolumeCorrection.MetricCtl(Commodity.RefinedProducts, value, temp, 20);
         }
 
         public static double Table60C(double temp, double value)
         {
-            return VolumeCorrection.MetricCtlAlpha(value, VolumeCorrection.Cel_to_Far(temp), 68);
+            return VolumeCorrection.MetricCtlAlpha(value, temp, 20);
         }
 
         public static double Table60D(double temp, double value)
         {
-            return VolumeCorrection.MetricCtl(Commodity.LubricatingOil, value, VolumeCorrection.Cel_to_Far(temp), 68);
+            return VolumeCorrection.MetricCtl(Commodity.LubricatingOil, value, temp, 20);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace ThermoTabCalc.Source
         const double BaseTemp68 = 60.0068749;
         static readonly double[] Ipts68Coefficients = { -0.148759, -0.267408, 1.080760, 1.269056, -4.089591, -1.871251, 7.438081, -3.536296 };
 
-        public static double Cel_to_Far(double temp)
+        static double Cel_to_Far(double temp)
         {
             return (temp * 1.8) + 32;
         }
@@ -105,30 +105,32 @@ namespace ThermoTabCalc.Source
         }
 
         /// <summary>
-        /// The density at the base temperature baseTempF (15 °C or 20 °C) of a density observed at tempF.
+        /// The density at the base temperature baseTempCel (15 °C or 20 °C) of a density observed
+        /// at tempCel.
         /// </summary>
-        public static double MetricBaseDensity(Commodity commodity, double observedDensity, double tempF, double baseTempF)
+        public static double MetricBaseDensity(Commodity commodity, double observedDensity, double tempCel, double baseTempCel)
         {
-            double density60 = BaseDensity(commodity, observedDensity, tempF);
-            return density60 * Ctl(commodity, density60, baseTempF);
+            double density60 = BaseDensity(commodity, observedDensity, Cel_to_Far(tempCel));
+            return density60 * Ctl(commodity, density60, Cel_to_Far(baseTempCel));
         }
 
         /// <summary>
-        /// The volume correction from baseTempF to tempF for a density given at baseTempF.
+        /// The volume correction from baseTempCel to tempCel for a density given at baseTempCel.
         /// </summary>
-        public static double MetricCtl(Commodity commodity, double baseDensity, double tempF, double baseTempF)
+        public static double MetricCtl(Commodity commodity, double baseDensity, double tempCel, double baseTempCel)
         {
+            double baseTempF = Cel_to_Far(baseTempCel);
             double density60 = BaseDensity(commodity, baseDensity, baseTempF);
-            return Ctl(commodity, density60, tempF) / Ctl(commodity, density60, baseTempF);
+            return Ctl(commodity, density60, Cel_to_Far(tempCel)) / Ctl(commodity, density60, baseTempF);
         }
 
         /// <summary>
-        /// The volume correction from baseTempF to tempF for a thermal expansion factor per °C.
+        /// The volume correction from baseTempCel to tempCel for a thermal expansion factor per °C.
         /// </summary>
-        public static double MetricCtlAlpha(double alphaCel, double tempF, double baseTempF)
+        public static double MetricCtlAlpha(double alphaCel, double tempCel, double baseTempCel)
         {
             double alpha60 = alphaCel / 1.8;
-            return CtlAlpha(alpha60, tempF) / CtlAlpha(alpha60, baseTempF);
+            return CtlAlpha(alpha60, Cel_to_Far(tempCel)) / CtlAlpha(alpha60, Cel_to_Far(baseTempCel));
         }
     }
 }
