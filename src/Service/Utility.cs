@@ -291,8 +291,7 @@ namespace ThermoTab.Core.Service
         /// </summary>
         public double inCel_to_Far(double temp)
         {
-            double result = ((temp * 1.8) + 32);
-            return result;
+            return (temp * 1.8) + 32;
         }
     }
 }
