@@ -32,9 +32,8 @@ namespace ThermoTab.Core.Shared {
             // has returned, and the script call is not made inline with it.
             await Task.Yield();
             // Runs after every render, not only the first, because firstRender is never checked;
-            // each re-render calls the script again. The empty array passes no arguments to the
-            // function.
-            await JsRuntime.InvokeVoidAsync("TabScript.redirect404", new object[]{});
+            // each re-render calls the script again. No arguments are passed to the function.
+            await JsRuntime.InvokeVoidAsync("TabScript.redirect404");
         }
 
         [Inject]
