@@ -291,7 +291,7 @@ namespace ThermoTab.Core.Service
         /// </summary>
         public double inCel_to_Far(double temp)
         {
-            return (temp * 1.8) + 32;
+            return Cel_to_Far(temp);
         }
     }
 }
